@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.IO.Ports;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
 
 namespace jail_bird_window
 {
@@ -60,8 +65,8 @@ namespace jail_bird_window
             /*------------------------------------------------------------*/
             /* PROGRAMMING FILE LOADING BUTTON                            */
             /*------------------------------------------------------------*/
-            map_point_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
-            plot_map_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
+            map_point_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            plot_map_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
             plot_map_btn.Size = new System.Drawing.Size(120, 26);
             plot_map_btn.MinimumSize = new System.Drawing.Size(120, 26);
             plot_map_btn.MaximumSize = new System.Drawing.Size(120, 26);
@@ -135,14 +140,14 @@ namespace jail_bird_window
             frm1_hundreds_txt.Size = new System.Drawing.Size(48, 26);
             frm1_hundreds_txt.MaximumSize = new System.Drawing.Size(48, 26);
             frm1_hundreds_txt.MinimumSize = new System.Drawing.Size(48, 26);
-            frm1_degree_lbl.Image = Image.FromFile("Images\\data_field.bmp");
-            frm1_store_name_lbl.Image = Image.FromFile("Images\\data_field.bmp");
-            frm1_store_num_lbl.Image = Image.FromFile("Images\\data_field.bmp");
-            frm1_store_rev_lbl.Image = Image.FromFile("Images\\data_field.bmp");
-            frm1_store_zip_lbl.Image = Image.FromFile("Images\\data_field.bmp");
-            frm1_store_state_lbl.Image = Image.FromFile("Images\\data_field.bmp");
-            frm1_store_city_lbl.Image = Image.FromFile("Images\\data_field.bmp");
-            frm1_store_addr_lbl.Image = Image.FromFile("Images\\data_field.bmp");
+            frm1_degree_lbl.Image = Image.FromFile("Images/data_field.bmp");
+            frm1_store_name_lbl.Image = Image.FromFile("Images/data_field.bmp");
+            frm1_store_num_lbl.Image = Image.FromFile("Images/data_field.bmp");
+            frm1_store_rev_lbl.Image = Image.FromFile("Images/data_field.bmp");
+            frm1_store_zip_lbl.Image = Image.FromFile("Images/data_field.bmp");
+            frm1_store_state_lbl.Image = Image.FromFile("Images/data_field.bmp");
+            frm1_store_city_lbl.Image = Image.FromFile("Images/data_field.bmp");
+            frm1_store_addr_lbl.Image = Image.FromFile("Images/data_field.bmp");
             gpx_plots_btn.Visible = false;
             load_gpx_btn.Visible = false;
             plot_map_btn.Visible = true;
@@ -180,6 +185,37 @@ namespace jail_bird_window
             // show against the bitmap.
             form_button.BackColor = Color.FromArgb(40, 80, 240);
             form_button.FlatAppearance.BorderColor = Color.FromArgb(40, 80, 240);
+        }
+        /*****************************************************************/
+        /*! @brief  READ THE SETTINGS FILE: SERIAL PORT AND STORE RECORD */
+        /*****************************************************************/
+        /** @param  void                                                 */
+        /** @return void                                                 */
+        /*****************************************************************/
+        private void frm1_read_json()
+        {
+            JObject settings = JObject.Parse(File.ReadAllText("settings.json"));
+            JToken store = settings["store"];
+            /*------------------------------------------------------------*/
+            PortChat.serial_port = new SerialPort((string)settings["serial_port"]["port"],
+                                        (int)settings["serial_port"]["baud_rate"]);
+            frm1_store_name_lbl.Text = (string)store["name"];
+            frm1_store_num_lbl.Text = (string)store["number"];
+            frm1_store_rev_lbl.Text = (string)store["revision"];
+            frm1_store_addr_lbl.Text = (string)store["address"];
+            frm1_store_city_lbl.Text = (string)store["city"];
+            frm1_store_state_lbl.Text = (string)store["state"];
+            frm1_store_zip_lbl.Text = (string)store["zip"];
+        }
+        /*****************************************************************/
+        /*! @brief  THE LAT OR LNG BOX OF ONE ROW                        */
+        /*****************************************************************/
+        /** @param  coord ("lat" or "lng"), row 1..20                    */
+        /** @return the box                                              */
+        /*****************************************************************/
+        private TextBox frm_row_txt(string coord, int row)
+        {
+            return (TextBox)Controls[coord + "_" + row.ToString("00") + "_txt"];
         }
 
         /*****************************************************************/
@@ -404,6 +440,56 @@ namespace jail_bird_window
                         break;
                 }
             }
+        }
+        /*****************************************************************/
+        /*! @brief  LOAD A POINTS FILE INTO THE BOXES                    */
+        /*****************************************************************/
+        /** @param  file_path, halt_only (LOAD HALT: the halt lines only)*/
+        /** @return void                                                 */
+        /*****************************************************************/
+        private void frm1_load_points(string file_path, bool halt_only)
+        {
+            if (!halt_only)
+                fm_clear_warning_boundary();
+            fm_clear_halt_boundary();
+            foreach (string point_line in File.ReadAllLines(file_path))
+            {
+                // TYPE,INDEX,LAT,LNG; a line that is not a point is skipped.
+                string[] fields = point_line.Split(',');
+                byte coord_count;
+                double coord;
+                if ((fields.Length != 4) || !byte.TryParse(fields[1], out coord_count)
+                    || !double.TryParse(fields[2], NumberStyles.Float, CultureInfo.InvariantCulture, out coord)
+                    || !double.TryParse(fields[3], NumberStyles.Float, CultureInfo.InvariantCulture, out coord))
+                    continue;
+                int plot_field = Array.IndexOf(Module1.secure_plot_types, fields[0]);
+                if ((plot_field == (int)boundary_type_select.BOUNDARY_TYPE_HALT)
+                    || ((plot_field == (int)boundary_type_select.BOUNDARY_TYPE_WARNING) && !halt_only))
+                    fm_put_display_points(coord_count, fields[2], fields[3], (boundary_type_select)plot_field);
+            }
+            load_file_lbl.Text = Path.GetFileName(file_path);
+            banner_lbl.Visible = false;
+            frm1_text_visible(true);
+        }
+        /*****************************************************************/
+        /*! @brief  SAVE THE ROWS THAT HOLD A POINT TO A POINTS FILE     */
+        /*****************************************************************/
+        /** @param  file_path                                            */
+        /** @return void                                                 */
+        /*****************************************************************/
+        private void frm1_save_points(string file_path)
+        {
+            List<string> point_lines = new List<string>();
+            /*------------------------------------------------------------*/
+            for (int row = 1; row <= 20; row++)
+            {
+                string lat = frm_row_txt("lat", row).Text;
+                string lng = frm_row_txt("lng", row).Text;
+                if ((lat != "") && (lng != ""))
+                    point_lines.Add(Module1.file_io_point_line(Module1.secure_plot_types[(row - 1) / 10],
+                                ((row - 1) % 10 + 1).ToString(), lat, lng));
+            }
+            File.WriteAllLines(file_path, point_lines);
         }
         /*====================================================================*/
         /*       DOT NET FRAMEWORK CODE                                       */
@@ -1444,7 +1530,7 @@ namespace jail_bird_window
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.BackColor = System.Drawing.Color.FromArgb(60, 80, 240);
             this.ClientSize = new System.Drawing.Size(592, 686);
@@ -1681,6 +1767,7 @@ namespace jail_bird_window
             // reused.
             map_point_form get_frm2 = null;
             /*------------------------------------------------------------*/
+            fm_put_plot_rows();
             get_frm2 = new map_point_form();
             get_frm2.Show();
         }
@@ -1736,6 +1823,140 @@ namespace jail_bird_window
             // it.
             Module1.program_access_html_gpx();
         }
+        /*****************************************************************/
+        /*! @brief  LOAD GPX: KEEP A GPX FILE FOR GPX PLOTS              */
+        /*****************************************************************/
+        /** @param  void                                                 */
+        /** @return void                                                 */
+        /*****************************************************************/
+        private void load_gpx_btn_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                Module1.file_io_gpx_file = openFileDialog1.FileName;
+        }
+        /*****************************************************************/
+        /*! @brief  HELP: OPEN THE HELP PAGE IN THE BROWSER              */
+        /*****************************************************************/
+        /** @param  void                                                 */
+        /** @return void                                                 */
+        /*****************************************************************/
+        private void html_help_btn_Click(object sender, EventArgs e)
+        {
+            Module1.program_access_html_help();
+        }
+        /*****************************************************************/
+        /*! @brief  LOAD FILE / LOAD HALT / SAVE FILE                    */
+        /*****************************************************************/
+        /** @param  void                                                 */
+        /** @return void                                                 */
+        /*****************************************************************/
+        private void load_btn_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                frm1_load_points(openFileDialog1.FileName, false);
+        }
+        private void create_file_btn_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                frm1_load_points(openFileDialog1.FileName, true);
+        }
+        private void save_plot_btn_Click(object sender, EventArgs e)
+        {
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                frm1_save_points(saveFileDialog1.FileName);
+        }
+        /*****************************************************************/
+        /*! @brief  PLOT MAP: BOTH BOUNDARIES ON A PAGE IN THE BROWSER   */
+        /*****************************************************************/
+        /** @param  void                                                 */
+        /** @return void                                                 */
+        /*****************************************************************/
+        unsafe private void plot_map_btn_Click(object sender, EventArgs e)
+        {
+            byte warn_count = 0;
+            byte halt_count = 0;
+            /*------------------------------------------------------------*/
+            // A blank row goes in as "0.0", which repeats point 1.
+            Module1.file_io_start_html();
+            for (int row = 1; row <= 10; row++)
+                frm_warn_plot_size((frm_row_txt("lat", row).Text == "") ? "0.0" : frm_row_txt("lat", row).Text,
+                                   frm_row_txt("lng", row).Text, &warn_count);
+            Module1.file_io_next_html_line();
+            for (int row = 11; row <= 20; row++)
+                frm_halt_plot_size((frm_row_txt("lat", row).Text == "") ? "0.0" : frm_row_txt("lat", row).Text,
+                                   frm_row_txt("lng", row).Text, &halt_count);
+            Module1.program_access_end_html("plot_map.html", "WARNING (ORANGE) POINTS: " + warn_count
+                                   + "   HALT (RED) POINTS: " + halt_count, "polygon");
+        }
+        /*****************************************************************/
+        /*! @brief  PUT THE TWENTY ROWS INTO MODULE1'S SECURE PLOT       */
+        /*****************************************************************/
+        /** @param  void                                                 */
+        /** @return "" or a message naming the first row not a point    */
+        /*****************************************************************/
+        private string fm_put_plot_rows()
+        {
+            string error_msg = "";
+            /*------------------------------------------------------------*/
+            for (int row = 1; row <= 20; row++)
+            {
+                string plot_type = Module1.secure_plot_types[(row - 1) / 10];
+                string point_index = ((row - 1) % 10 + 1).ToString();
+                byte rc = fm_put_plot_point(plot_type, point_index,
+                            frm_row_txt("lat", row).Text, frm_row_txt("lng", row).Text);
+                if ((rc != 0) && (error_msg == ""))
+                    error_msg = plot_type + " POINT " + point_index + " IS NOT A POINT (CODE " + rc + ")";
+            }
+            return error_msg;
+        }
+        /*****************************************************************/
+        /*! @brief  PROG UUT: WRITE THE POINTS AND SERIAL NUMBER TO UUT  */
+        /*****************************************************************/
+        /** @param  void                                                 */
+        /** @return void                                                 */
+        /*****************************************************************/
+        private void submit_btn_Click(object sender, EventArgs e)
+        {
+            string error_msg = frm1_prog_uut();
+            if (error_msg != "")
+                MessageBox.Show(error_msg, "PROG UUT");
+        }
+        /*****************************************************************/
+        /*! @brief  PROG UUT WITHOUT THE MESSAGE BOX                     */
+        /*****************************************************************/
+        /** @param  void                                                 */
+        /** @return "" or what went wrong                                */
+        /*****************************************************************/
+        unsafe private string frm1_prog_uut()
+        {
+            string error_msg = fm_put_plot_rows();
+            uint ser_num = 0;
+            /*------------------------------------------------------------*/
+            if (error_msg != "")
+                return error_msg;
+            // The serial number is typed as hex digits; each reaches the unit as its value.
+            foreach (char ser_char in frm1_ser_num_txt.Text)
+            {
+                byte ser_digit = (byte)ser_char;
+                frm1_convert_ascii(&ser_digit);
+                ser_num = (ser_num << 4) + ser_digit;
+            }
+            prog_points_pb.Value = 0;
+            prog_points_pb.Visible = true;
+            try
+            {
+                write_checksum.Text = "CS " + Module1.program_access_prog_uut(ser_num, prog_points_pb).ToString("X4");
+            }
+            catch (Exception ex) when (ex is IOException || ex is TimeoutException || ex is UnauthorizedAccessException)
+            {
+                error_msg = "UUT NOT PROGRAMMED: " + ex.Message;
+            }
+            finally
+            {
+                prog_points_pb.Visible = false;
+            }
+            return error_msg;
+        }
         /*-----------------------------------------------------------------------*/
         /* BUTTON EVENTS                                                         */
         /*-----------------------------------------------------------------------*/
@@ -1743,76 +1964,76 @@ namespace jail_bird_window
         {
             // This bitmap shows the pressed state. It is swapped back on MouseUp, and every button
             // below follows the same pair. Each swap reads a fresh image from disk.
-            plot_map_btn.Image = Image.FromFile("Images\\3d_button_down.bmp");
+            plot_map_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
         }
         private void plot_map_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            plot_map_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
+            plot_map_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
         }
         private void save_plot_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            save_plot_btn.Image = Image.FromFile("Images\\3d_button_down.bmp");
+            save_plot_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
         }
         private void save_plot_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            save_plot_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
+            save_plot_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
         }
         private void map_point_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            map_point_btn.Image = Image.FromFile("Images\\3d_button_down.bmp");
+            map_point_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
         }
         private void map_point_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            map_point_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
+            map_point_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
         }
         private void load_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            load_btn.Image = Image.FromFile("Images\\3d_button_down.bmp");
+            load_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
         }
         private void load_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            load_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
+            load_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
         }
         private void load_gpx_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            load_gpx_btn.Image = Image.FromFile("Images\\3d_button_down.bmp");
+            load_gpx_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
         }
         private void load_gpx_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            load_gpx_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
+            load_gpx_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
         }
         
         private void html_help_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            html_help_btn.Image = Image.FromFile("Images\\3d_button_down.bmp");
+            html_help_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
         }
         private void html_help_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            html_help_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
+            html_help_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
         }
         private void submit_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            submit_btn.Image = Image.FromFile("Images\\3d_button_down.bmp");
+            submit_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
         }
         private void submit_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            submit_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
+            submit_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
         }
         private void exit_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            exit_btn.Image = Image.FromFile("Images\\3d_button_down.bmp");
+            exit_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
         }
         private void exit_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            exit_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
+            exit_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
         }
         private void gpx_plots_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            gpx_plots_btn.Image = Image.FromFile("Images\\3d_button_down.bmp");
+            gpx_plots_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
         }
         private void gpx_plots_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            gpx_plots_btn.Image = Image.FromFile("Images\\3d_bevel_widest_button.bmp");
+            gpx_plots_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
         }
         /*****************************************************************/
         /*! @brief  FORM PLOT DEGREE / MINUTE ENTRY METHODS              */
@@ -2213,6 +2434,76 @@ namespace jail_bird_window
             }
             // This must stay after the switch, so that the switch still sees the previous field.
             Module1.utl_set_active_field(which_field);
+        }
+        /*****************************************************************/
+        /*! @brief  SHOW THE CLICKED BOX ACTIVE AND IN DEG:MIN:SEC:hh.hh */
+        /*****************************************************************/
+        /** @param  coord_txt                                            */
+        /** @return void                                                 */
+        /*****************************************************************/
+        private void frm_put_deg_min(TextBox coord_txt)
+        {
+            double coord;
+            /*------------------------------------------------------------*/
+            coord_txt.BackColor = Color.FromArgb(10, 10, 240);
+            coord_txt.ForeColor = Color.White;
+            frm1_degree_lbl.Text = "";
+            frm1_minute_txt.Text = "";
+            frm1_second_txt.Text = "";
+            frm1_hundreds_txt.Text = "";
+            if (!double.TryParse(coord_txt.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out coord))
+                return;
+            // The fraction of a degree in hundredths of a second, split into MIN, SEC and hh.hh.
+            double hundredths = Math.Round((Math.Abs(coord) - Math.Floor(Math.Abs(coord))) * 360000, 2);
+            frm1_degree_lbl.Text = ((coord < 0) ? "-" : "") + Math.Floor(Math.Abs(coord));
+            frm1_minute_txt.Text = Math.Floor(hundredths / 6000).ToString();
+            frm1_second_txt.Text = Math.Floor((hundredths % 6000) / 100).ToString();
+            frm1_hundreds_txt.Text = (hundredths % 100).ToString("0.00", CultureInfo.InvariantCulture);
+        }
+        /*****************************************************************/
+        /*! @brief  WRITE DEG:MIN:SEC:hh.hh BACK INTO THE ACTIVE BOX     */
+        /*****************************************************************/
+        /** @param  void                                                 */
+        /** @return void                                                 */
+        /*****************************************************************/
+        private void frm_get_deg_min()
+        {
+            // LAT_01_FIELD names lat_01_txt; the serial number and no field name no box here.
+            TextBox coord_txt = (TextBox)Controls[Module1.utl_get_active_field().ToString().Replace("_FIELD", "_txt").ToLower()];
+            double degrees, minutes, seconds, hundredths;
+            /*------------------------------------------------------------*/
+            if ((coord_txt == null)
+                || !double.TryParse(frm1_degree_lbl.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out degrees)
+                || !double.TryParse(frm1_minute_txt.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out minutes)
+                || !double.TryParse(frm1_second_txt.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out seconds)
+                || !double.TryParse(frm1_hundreds_txt.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out hundredths))
+                return;
+            double coord = Math.Abs(degrees) + (minutes / 60) + ((seconds + (hundredths / 100)) / 3600);
+            coord_txt.Text = (frm1_degree_lbl.Text.StartsWith("-") ? -coord : coord).ToString("F6", CultureInfo.InvariantCulture);
+        }
+        private void frm1_minute_txt_KeyUp(object sender, KeyEventArgs e)
+        {
+            frm_get_deg_min();
+        }
+        private void frm1_second_txt_KeyUp(object sender, KeyEventArgs e)
+        {
+            frm_get_deg_min();
+        }
+        private void frm1_hundreds_txt_KeyUp(object sender, KeyEventArgs e)
+        {
+            frm_get_deg_min();
+        }
+        private void frm1_minute_txt_mouse_leave(object sender, EventArgs e)
+        {
+            frm_get_deg_min();
+        }
+        private void frm1_second_txt_mouse_leave(object sender, EventArgs e)
+        {
+            frm_get_deg_min();
+        }
+        private void frm1_hundreds_txt_mouse_leave(object sender, EventArgs e)
+        {
+            frm_get_deg_min();
         }
         /*****************************************************************/
         /*! @brief  FORM PLOT UTILITY METHODS                            */
