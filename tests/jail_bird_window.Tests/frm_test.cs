@@ -20,8 +20,9 @@ namespace jail_bird_window.Tests
 
         static frm_test()
         {
-            // xdg-open hands a page to $BROWSER: here that copies it to opened.html.
-            Environment.SetEnvironmentVariable("BROWSER", "cp %s " + opened_page);
+            // The program opens pages with xdg-open: the one in fake_bin copies them to opened.html.
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(app_dir, "fake_bin") + ":"
+                                               + Environment.GetEnvironmentVariable("PATH"));
         }
 
         public static Form1 make_form(Action<JObject> edit_settings = null)
