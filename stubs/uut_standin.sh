@@ -9,7 +9,7 @@
 set -euo pipefail
 top=$(cd "$(dirname "$0")/.." && pwd)
 run=$(mktemp -d /tmp/jail_bird_uut.XXXXXX)
-trap 'kill $(jobs -p) 2>/dev/null || true' EXIT
+trap 'kill $(jobs -p) 2>/dev/null || true; rm -rf "$run"' EXIT
 gcc -shared -fPIC -o "$run/pty_ioctl.so" "$top/stubs/pty_ioctl.c" -ldl
 socat pty,raw,echo=0,link="$run/prog" pty,raw,echo=0,link="$run/unit" &
 for _ in $(seq 50); do [ -e "$run/prog" ] && [ -e "$run/unit" ] && break; sleep 0.1; done
@@ -21,7 +21,7 @@ if [ $# -gt 0 ]; then
     "$@"
 else
     out="$top/src/jail_bird_window/bin/Debug/net48"
-    LD_PRELOAD= dotnet build "$top/src/jail_bird_window" -nologo -v q
+    LD_PRELOAD= dotnet build "$top/src/jail_bird_window" -nologo -v q -clp:ErrorsOnly
     sed -i "s#\"port\": \"[^\"]*\"#\"port\": \"$UUT_PORT\"#" "$out/settings.json"
     cd "$out" && mono jail_bird_window.exe
 fi

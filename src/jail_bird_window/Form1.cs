@@ -1941,6 +1941,7 @@ namespace jail_bird_window
                 frm1_convert_ascii(&ser_digit);
                 ser_num = (ser_num << 4) + ser_digit;
             }
+            write_checksum.Text = "";
             prog_points_pb.Value = 0;
             prog_points_pb.Visible = true;
             try
