@@ -7,6 +7,9 @@ namespace jail_bird_window
 {
     public class map_point_form : Form
     {
+        // warning orange, halt red; made once, not on every paint
+        private static readonly Pen[] map_pens = { new Pen(Color.Orange, 2), new Pen(Color.Red, 2) };
+
         /*****************************************************************/
         /*! @brief  MAP POINTS WINDOW: DRAWS MODULE1'S SECURE PLOT       */
         /*****************************************************************/
@@ -28,7 +31,6 @@ namespace jail_bird_window
         /*****************************************************************/
         protected override void OnPaint(PaintEventArgs e)
         {
-            Pen[] map_pens = { new Pen(Color.Orange, 2), new Pen(Color.Red, 2) };
             List<PointF>[] map_lines = { new List<PointF>(), new List<PointF>() };
             List<PointF> all_points = new List<PointF>();
             /*------------------------------------------------------------*/
