@@ -65,8 +65,8 @@ namespace jail_bird_window
             /*------------------------------------------------------------*/
             /* PROGRAMMING FILE LOADING BUTTON                            */
             /*------------------------------------------------------------*/
-            map_point_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
-            plot_map_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            map_point_btn.Image = frm1_btn_up_img;
+            plot_map_btn.Image = frm1_btn_up_img;
             plot_map_btn.Size = new System.Drawing.Size(120, 26);
             plot_map_btn.MinimumSize = new System.Drawing.Size(120, 26);
             plot_map_btn.MaximumSize = new System.Drawing.Size(120, 26);
@@ -507,6 +507,8 @@ namespace jail_bird_window
                 {
                     components.Dispose();
                 }
+                frm1_btn_down_img.Dispose();
+                frm1_btn_up_img.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -1961,80 +1963,83 @@ namespace jail_bird_window
         /*-----------------------------------------------------------------------*/
         /* BUTTON EVENTS                                                         */
         /*-----------------------------------------------------------------------*/
+        // The two button bitmaps are read once and shared by every button below.
+        private readonly Image frm1_btn_down_img = Image.FromFile("Images/3d_button_down.bmp");
+        private readonly Image frm1_btn_up_img = Image.FromFile("Images/3d_bevel_widest_button.bmp");
         private void plot_map_btn_MouseDown(object sender, MouseEventArgs e)
         {
             // This bitmap shows the pressed state. It is swapped back on MouseUp, and every button
-            // below follows the same pair. Each swap reads a fresh image from disk.
-            plot_map_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
+            // below follows the same pair.
+            plot_map_btn.Image = frm1_btn_down_img;
         }
         private void plot_map_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            plot_map_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            plot_map_btn.Image = frm1_btn_up_img;
         }
         private void save_plot_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            save_plot_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
+            save_plot_btn.Image = frm1_btn_down_img;
         }
         private void save_plot_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            save_plot_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            save_plot_btn.Image = frm1_btn_up_img;
         }
         private void map_point_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            map_point_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
+            map_point_btn.Image = frm1_btn_down_img;
         }
         private void map_point_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            map_point_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            map_point_btn.Image = frm1_btn_up_img;
         }
         private void load_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            load_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
+            load_btn.Image = frm1_btn_down_img;
         }
         private void load_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            load_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            load_btn.Image = frm1_btn_up_img;
         }
         private void load_gpx_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            load_gpx_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
+            load_gpx_btn.Image = frm1_btn_down_img;
         }
         private void load_gpx_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            load_gpx_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            load_gpx_btn.Image = frm1_btn_up_img;
         }
         
         private void html_help_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            html_help_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
+            html_help_btn.Image = frm1_btn_down_img;
         }
         private void html_help_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            html_help_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            html_help_btn.Image = frm1_btn_up_img;
         }
         private void submit_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            submit_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
+            submit_btn.Image = frm1_btn_down_img;
         }
         private void submit_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            submit_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            submit_btn.Image = frm1_btn_up_img;
         }
         private void exit_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            exit_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
+            exit_btn.Image = frm1_btn_down_img;
         }
         private void exit_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            exit_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            exit_btn.Image = frm1_btn_up_img;
         }
         private void gpx_plots_btn_MouseDown(object sender, MouseEventArgs e)
         {
-            gpx_plots_btn.Image = Image.FromFile("Images/3d_button_down.bmp");
+            gpx_plots_btn.Image = frm1_btn_down_img;
         }
         private void gpx_plots_btn_MouseUp(object sender, MouseEventArgs e)
         {
-            gpx_plots_btn.Image = Image.FromFile("Images/3d_bevel_widest_button.bmp");
+            gpx_plots_btn.Image = frm1_btn_up_img;
         }
         /*****************************************************************/
         /*! @brief  FORM PLOT DEGREE / MINUTE ENTRY METHODS              */
