@@ -531,19 +531,19 @@ namespace jail_bird_window
             this.frm1_hundreds_txt = new System.Windows.Forms.TextBox();
             this.frm1_ser_num_txt = new System.Windows.Forms.TextBox();
             this.lng_01_txt = new System.Windows.Forms.TextBox();
-            this.lat_02_lbl = new System.Windows.Forms.Label();
+            this.point_05_lbl = new System.Windows.Forms.Label();
             this.lat_02_txt = new System.Windows.Forms.TextBox();
-            this.lng_02_lbl = new System.Windows.Forms.Label();
+            this.point_06_lbl = new System.Windows.Forms.Label();
             this.lng_02_txt = new System.Windows.Forms.TextBox();
-            this.lat_03_lbl = new System.Windows.Forms.Label();
+            this.point_09_lbl = new System.Windows.Forms.Label();
             this.lat_03_txt = new System.Windows.Forms.TextBox();
-            this.lng_03_lbl = new System.Windows.Forms.Label();
-            this.lat_04_lbl = new System.Windows.Forms.Label();
+            this.point_10_lbl = new System.Windows.Forms.Label();
+            this.point_07_lbl = new System.Windows.Forms.Label();
             this.lat_04_txt = new System.Windows.Forms.TextBox();
-            this.lng_04_lbl = new System.Windows.Forms.Label();
+            this.point_08_lbl = new System.Windows.Forms.Label();
             this.lng_04_txt = new System.Windows.Forms.TextBox();
             this.lng_03_txt = new System.Windows.Forms.TextBox();
-            this.point_lbl_01 = new System.Windows.Forms.Label();
+            this.point_01_lbl = new System.Windows.Forms.Label();
             this.point_02_lbl = new System.Windows.Forms.Label();
             this.point_03_lbl = new System.Windows.Forms.Label();
             this.point_04_lbl = new System.Windows.Forms.Label();
@@ -686,16 +686,16 @@ namespace jail_bird_window
             this.lng_01_txt.TabIndex = 3;
             this.lng_01_txt.Click += new System.EventHandler(this.lng_01_txt_Click);
             // 
-            // lat_02_lbl
+            // point_05_lbl
             // 
-            this.lat_02_lbl.AutoSize = true;
-            this.lat_02_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lat_02_lbl.ForeColor = System.Drawing.Color.White;
-            this.lat_02_lbl.Location = new System.Drawing.Point(12, 316);
-            this.lat_02_lbl.Name = "lat_02_lbl";
-            this.lat_02_lbl.Size = new System.Drawing.Size(59, 24);
-            this.lat_02_lbl.TabIndex = 4;
-            this.lat_02_lbl.Text = "PT05";
+            this.point_05_lbl.AutoSize = true;
+            this.point_05_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.point_05_lbl.ForeColor = System.Drawing.Color.White;
+            this.point_05_lbl.Location = new System.Drawing.Point(12, 316);
+            this.point_05_lbl.Name = "point_05_lbl";
+            this.point_05_lbl.Size = new System.Drawing.Size(59, 24);
+            this.point_05_lbl.TabIndex = 4;
+            this.point_05_lbl.Text = "PT05";
             // 
             // lat_02_txt
             // 
@@ -706,16 +706,16 @@ namespace jail_bird_window
             this.lat_02_txt.TabIndex = 5;
             this.lat_02_txt.Click += new System.EventHandler(this.lat_02_txt_Click);
             // 
-            // lng_02_lbl
+            // point_06_lbl
             // 
-            this.lng_02_lbl.AutoSize = true;
-            this.lng_02_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lng_02_lbl.ForeColor = System.Drawing.Color.White;
-            this.lng_02_lbl.Location = new System.Drawing.Point(12, 348);
-            this.lng_02_lbl.Name = "lng_02_lbl";
-            this.lng_02_lbl.Size = new System.Drawing.Size(59, 24);
-            this.lng_02_lbl.TabIndex = 6;
-            this.lng_02_lbl.Text = "PT06";
+            this.point_06_lbl.AutoSize = true;
+            this.point_06_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.point_06_lbl.ForeColor = System.Drawing.Color.White;
+            this.point_06_lbl.Location = new System.Drawing.Point(12, 348);
+            this.point_06_lbl.Name = "point_06_lbl";
+            this.point_06_lbl.Size = new System.Drawing.Size(59, 24);
+            this.point_06_lbl.TabIndex = 6;
+            this.point_06_lbl.Text = "PT06";
             // 
             // lng_02_txt
             // 
@@ -726,16 +726,16 @@ namespace jail_bird_window
             this.lng_02_txt.TabIndex = 7;
             this.lng_02_txt.Click += new System.EventHandler(this.lng_02_txt_Click);
             // 
-            // lat_03_lbl
+            // point_09_lbl
             // 
-            this.lat_03_lbl.AutoSize = true;
-            this.lat_03_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lat_03_lbl.ForeColor = System.Drawing.Color.White;
-            this.lat_03_lbl.Location = new System.Drawing.Point(12, 444);
-            this.lat_03_lbl.Name = "lat_03_lbl";
-            this.lat_03_lbl.Size = new System.Drawing.Size(59, 24);
-            this.lat_03_lbl.TabIndex = 8;
-            this.lat_03_lbl.Text = "PT09";
+            this.point_09_lbl.AutoSize = true;
+            this.point_09_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.point_09_lbl.ForeColor = System.Drawing.Color.White;
+            this.point_09_lbl.Location = new System.Drawing.Point(12, 444);
+            this.point_09_lbl.Name = "point_09_lbl";
+            this.point_09_lbl.Size = new System.Drawing.Size(59, 24);
+            this.point_09_lbl.TabIndex = 8;
+            this.point_09_lbl.Text = "PT09";
             // 
             // lat_03_txt
             // 
@@ -746,27 +746,27 @@ namespace jail_bird_window
             this.lat_03_txt.TabIndex = 9;
             this.lat_03_txt.Click += new System.EventHandler(this.lat_03_txt_Click);
             // 
-            // lng_03_lbl
+            // point_10_lbl
             // 
-            this.lng_03_lbl.AutoSize = true;
-            this.lng_03_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lng_03_lbl.ForeColor = System.Drawing.Color.White;
-            this.lng_03_lbl.Location = new System.Drawing.Point(12, 476);
-            this.lng_03_lbl.Name = "lng_03_lbl";
-            this.lng_03_lbl.Size = new System.Drawing.Size(59, 24);
-            this.lng_03_lbl.TabIndex = 10;
-            this.lng_03_lbl.Text = "PT10";
+            this.point_10_lbl.AutoSize = true;
+            this.point_10_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.point_10_lbl.ForeColor = System.Drawing.Color.White;
+            this.point_10_lbl.Location = new System.Drawing.Point(12, 476);
+            this.point_10_lbl.Name = "point_10_lbl";
+            this.point_10_lbl.Size = new System.Drawing.Size(59, 24);
+            this.point_10_lbl.TabIndex = 10;
+            this.point_10_lbl.Text = "PT10";
             // 
-            // lat_04_lbl
+            // point_07_lbl
             // 
-            this.lat_04_lbl.AutoSize = true;
-            this.lat_04_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lat_04_lbl.ForeColor = System.Drawing.Color.White;
-            this.lat_04_lbl.Location = new System.Drawing.Point(12, 380);
-            this.lat_04_lbl.Name = "lat_04_lbl";
-            this.lat_04_lbl.Size = new System.Drawing.Size(59, 24);
-            this.lat_04_lbl.TabIndex = 11;
-            this.lat_04_lbl.Text = "PT07";
+            this.point_07_lbl.AutoSize = true;
+            this.point_07_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.point_07_lbl.ForeColor = System.Drawing.Color.White;
+            this.point_07_lbl.Location = new System.Drawing.Point(12, 380);
+            this.point_07_lbl.Name = "point_07_lbl";
+            this.point_07_lbl.Size = new System.Drawing.Size(59, 24);
+            this.point_07_lbl.TabIndex = 11;
+            this.point_07_lbl.Text = "PT07";
             // 
             // lat_04_txt
             // 
@@ -777,16 +777,16 @@ namespace jail_bird_window
             this.lat_04_txt.TabIndex = 12;
             this.lat_04_txt.Click += new System.EventHandler(this.lat_04_txt_Click);
             // 
-            // lng_04_lbl
+            // point_08_lbl
             // 
-            this.lng_04_lbl.AutoSize = true;
-            this.lng_04_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lng_04_lbl.ForeColor = System.Drawing.Color.White;
-            this.lng_04_lbl.Location = new System.Drawing.Point(12, 412);
-            this.lng_04_lbl.Name = "lng_04_lbl";
-            this.lng_04_lbl.Size = new System.Drawing.Size(59, 24);
-            this.lng_04_lbl.TabIndex = 13;
-            this.lng_04_lbl.Text = "PT08";
+            this.point_08_lbl.AutoSize = true;
+            this.point_08_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.point_08_lbl.ForeColor = System.Drawing.Color.White;
+            this.point_08_lbl.Location = new System.Drawing.Point(12, 412);
+            this.point_08_lbl.Name = "point_08_lbl";
+            this.point_08_lbl.Size = new System.Drawing.Size(59, 24);
+            this.point_08_lbl.TabIndex = 13;
+            this.point_08_lbl.Text = "PT08";
             // 
             // lng_04_txt
             // 
@@ -814,16 +814,16 @@ namespace jail_bird_window
             this.load_file_lbl.TabIndex = 16;
             this.load_file_lbl.Text = "";
             // 
-            // point_lbl_01
+            // point_01_lbl
             // 
-            this.point_lbl_01.AutoSize = true;
-            this.point_lbl_01.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.point_lbl_01.ForeColor = System.Drawing.Color.White;
-            this.point_lbl_01.Location = new System.Drawing.Point(12, 188);
-            this.point_lbl_01.Name = "point_lbl_01";
-            this.point_lbl_01.Size = new System.Drawing.Size(59, 24);
-            this.point_lbl_01.TabIndex = 16;
-            this.point_lbl_01.Text = "PT01";
+            this.point_01_lbl.AutoSize = true;
+            this.point_01_lbl.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.point_01_lbl.ForeColor = System.Drawing.Color.White;
+            this.point_01_lbl.Location = new System.Drawing.Point(12, 188);
+            this.point_01_lbl.Name = "point_01_lbl";
+            this.point_01_lbl.Size = new System.Drawing.Size(59, 24);
+            this.point_01_lbl.TabIndex = 16;
+            this.point_01_lbl.Text = "PT01";
             // 
             // point_02_lbl
             // 
@@ -1597,20 +1597,20 @@ namespace jail_bird_window
             this.Controls.Add(this.point_04_lbl);
             this.Controls.Add(this.point_03_lbl);
             this.Controls.Add(this.point_02_lbl);
-            this.Controls.Add(this.point_lbl_01);
+            this.Controls.Add(this.point_01_lbl);
             this.Controls.Add(this.load_file_lbl);
             this.Controls.Add(this.lng_03_txt);
             this.Controls.Add(this.lng_04_txt);
-            this.Controls.Add(this.lng_04_lbl);
+            this.Controls.Add(this.point_08_lbl);
             this.Controls.Add(this.lat_04_txt);
-            this.Controls.Add(this.lat_04_lbl);
-            this.Controls.Add(this.lng_03_lbl);
+            this.Controls.Add(this.point_07_lbl);
+            this.Controls.Add(this.point_10_lbl);
             this.Controls.Add(this.lat_03_txt);
-            this.Controls.Add(this.lat_03_lbl);
+            this.Controls.Add(this.point_09_lbl);
             this.Controls.Add(this.lng_02_txt);
-            this.Controls.Add(this.lng_02_lbl);
+            this.Controls.Add(this.point_06_lbl);
             this.Controls.Add(this.lat_02_txt);
-            this.Controls.Add(this.lat_02_lbl);
+            this.Controls.Add(this.point_05_lbl);
             this.Controls.Add(this.lng_01_txt);
             this.Controls.Add(this.lat_01_txt);
             this.Controls.Add(this.frm1_minute_txt);
@@ -1639,19 +1639,19 @@ namespace jail_bird_window
         private System.Windows.Forms.Label lng_01_lbl;
         private System.Windows.Forms.TextBox lat_01_txt;
         private System.Windows.Forms.TextBox lng_01_txt;
-        private System.Windows.Forms.Label lat_02_lbl;
+        private System.Windows.Forms.Label point_05_lbl;
         private System.Windows.Forms.TextBox lat_02_txt;
-        private System.Windows.Forms.Label lng_02_lbl;
+        private System.Windows.Forms.Label point_06_lbl;
         private System.Windows.Forms.TextBox lng_02_txt;
-        private System.Windows.Forms.Label lat_03_lbl;
+        private System.Windows.Forms.Label point_09_lbl;
         private System.Windows.Forms.TextBox lat_03_txt;
-        private System.Windows.Forms.Label lng_03_lbl;
-        private System.Windows.Forms.Label lat_04_lbl;
+        private System.Windows.Forms.Label point_10_lbl;
+        private System.Windows.Forms.Label point_07_lbl;
         private System.Windows.Forms.TextBox lat_04_txt;
-        private System.Windows.Forms.Label lng_04_lbl;
+        private System.Windows.Forms.Label point_08_lbl;
         private System.Windows.Forms.TextBox lng_04_txt;
         private System.Windows.Forms.TextBox lng_03_txt;
-        private System.Windows.Forms.Label point_lbl_01;
+        private System.Windows.Forms.Label point_01_lbl;
         private System.Windows.Forms.Label point_02_lbl;
         private System.Windows.Forms.Label point_03_lbl;
         private System.Windows.Forms.Label point_04_lbl;
