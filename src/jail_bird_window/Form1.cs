@@ -551,7 +551,7 @@ namespace jail_bird_window
             this.submit_btn = new System.Windows.Forms.Button();
             this.exit_btn = new System.Windows.Forms.Button();
             this.map_point_btn = new System.Windows.Forms.Button();
-            this.create_file_btn = new System.Windows.Forms.Button();
+            this.load_halt_btn = new System.Windows.Forms.Button();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.lat_05_txt = new System.Windows.Forms.TextBox();
@@ -908,21 +908,21 @@ namespace jail_bird_window
             this.map_point_btn.MouseDown += new System.Windows.Forms.MouseEventHandler(this.map_point_btn_MouseDown);
             this.map_point_btn.MouseUp += new System.Windows.Forms.MouseEventHandler(this.map_point_btn_MouseUp);
             // 
-            // create_file_btn
+            // load_halt_btn
             // 
-            this.create_file_btn.FlatAppearance.BorderSize = 0;
-            this.create_file_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.create_file_btn.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.create_file_btn.ForeColor = System.Drawing.Color.White;
-            this.create_file_btn.Image = ((System.Drawing.Image)(resources.GetObject("create_file_btn.Image")));
-            this.create_file_btn.Location = new System.Drawing.Point(264, 586);
-            this.create_file_btn.Name = "create_file_btn";
-            this.create_file_btn.Size = new System.Drawing.Size(128, 28);
-            this.create_file_btn.TabIndex = 25;
-            this.create_file_btn.Text = "LOAD HALT";
-            this.create_file_btn.UseVisualStyleBackColor = true;
-            this.create_file_btn.Visible = false;
-            this.create_file_btn.Click += new System.EventHandler(this.create_file_btn_Click);
+            this.load_halt_btn.FlatAppearance.BorderSize = 0;
+            this.load_halt_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.load_halt_btn.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.load_halt_btn.ForeColor = System.Drawing.Color.White;
+            this.load_halt_btn.Image = ((System.Drawing.Image)(resources.GetObject("load_halt_btn.Image")));
+            this.load_halt_btn.Location = new System.Drawing.Point(264, 586);
+            this.load_halt_btn.Name = "load_halt_btn";
+            this.load_halt_btn.Size = new System.Drawing.Size(128, 28);
+            this.load_halt_btn.TabIndex = 25;
+            this.load_halt_btn.Text = "LOAD HALT";
+            this.load_halt_btn.UseVisualStyleBackColor = true;
+            this.load_halt_btn.Visible = false;
+            this.load_halt_btn.Click += new System.EventHandler(this.load_halt_btn_Click);
             // 
             // openFileDialog1
             // 
@@ -1590,7 +1590,7 @@ namespace jail_bird_window
             this.Controls.Add(this.lat_06_txt);
             this.Controls.Add(this.lng_05_txt);
             this.Controls.Add(this.lat_05_txt);
-            this.Controls.Add(this.create_file_btn);
+            this.Controls.Add(this.load_halt_btn);
             this.Controls.Add(this.map_point_btn);
             this.Controls.Add(this.exit_btn);
             this.Controls.Add(this.submit_btn);
@@ -1665,7 +1665,7 @@ namespace jail_bird_window
         private System.Windows.Forms.Label banner_lbl;
         private System.Windows.Forms.Button exit_btn;
         private System.Windows.Forms.Button map_point_btn;
-        private System.Windows.Forms.Button create_file_btn;
+        private System.Windows.Forms.Button load_halt_btn;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.TextBox lat_05_txt;
@@ -1857,7 +1857,7 @@ namespace jail_bird_window
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 frm1_load_points(openFileDialog1.FileName, false);
         }
-        private void create_file_btn_Click(object sender, EventArgs e)
+        private void load_halt_btn_Click(object sender, EventArgs e)
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 frm1_load_points(openFileDialog1.FileName, true);
