@@ -573,7 +573,7 @@ namespace jail_bird_window
             this.lng_11_txt = new System.Windows.Forms.TextBox();
             this.halt_col_lat_lbl = new System.Windows.Forms.Label();
             this.halt_col_lng_lbl = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.col_02_header = new System.Windows.Forms.Label();
             this.lat_12_txt = new System.Windows.Forms.TextBox();
             this.lng_12_txt = new System.Windows.Forms.TextBox();
             this.lat_13_txt = new System.Windows.Forms.TextBox();
@@ -1122,16 +1122,16 @@ namespace jail_bird_window
             this.halt_col_lng_lbl.TabIndex = 47;
             this.halt_col_lng_lbl.Text = "Longitude";
             // 
-            // label1
+            // col_02_header
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.Color.White;
-            this.label1.Location = new System.Drawing.Point(387, 141);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(147, 19);
-            this.label1.TabIndex = 48;
-            this.label1.Text = "HALT BOUNDARY";
+            this.col_02_header.AutoSize = true;
+            this.col_02_header.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.col_02_header.ForeColor = System.Drawing.Color.White;
+            this.col_02_header.Location = new System.Drawing.Point(387, 141);
+            this.col_02_header.Name = "col_02_header";
+            this.col_02_header.Size = new System.Drawing.Size(147, 19);
+            this.col_02_header.TabIndex = 48;
+            this.col_02_header.Text = "HALT BOUNDARY";
             // 
             // lat_12_txt
             // 
@@ -1570,7 +1570,7 @@ namespace jail_bird_window
             this.Controls.Add(this.lat_13_txt);
             this.Controls.Add(this.lng_12_txt);
             this.Controls.Add(this.lat_12_txt);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.col_02_header);
             this.Controls.Add(this.halt_col_lng_lbl);
             this.Controls.Add(this.halt_col_lat_lbl);
             this.Controls.Add(this.lng_11_txt);
@@ -1687,7 +1687,7 @@ namespace jail_bird_window
         private System.Windows.Forms.TextBox lng_11_txt;
         private System.Windows.Forms.Label halt_col_lat_lbl;
         private System.Windows.Forms.Label halt_col_lng_lbl;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label col_02_header;
         private System.Windows.Forms.TextBox lat_12_txt;
         private System.Windows.Forms.TextBox lng_12_txt;
         private System.Windows.Forms.TextBox lat_13_txt;
