@@ -1767,11 +1767,8 @@ namespace jail_bird_window
         {
             // Each click opens a new, modeless map window. Earlier ones stay open and are not
             // reused.
-            map_point_form get_frm2 = null;
-            /*------------------------------------------------------------*/
             fm_put_plot_rows();
-            get_frm2 = new map_point_form();
-            get_frm2.Show();
+            new map_point_form().Show();
         }
         /*****************************************************************/
         /*! @brief  PLOTTING WARNING AREA                                */
