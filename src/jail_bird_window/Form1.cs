@@ -2263,8 +2263,8 @@ namespace jail_bird_window
         /// </summary>
         private void frm_restore_field(active_field_select which_field)
         {
-            Color text_box_color = Color.FromArgb(0, 0, 0);
-            Color active_box_color = Color.FromArgb(255, 255, 255);
+            Color text_box_color = Color.Black;
+            Color active_box_color = Color.White;
             /*------------------------------------------------------------*/
             switch (Module1.utl_get_active_field())
             {

@@ -147,7 +147,7 @@ namespace jail_bird_window.Tests
                 frm_test.call(form, "frm1_ser_num_txt_Click", null, null);
                 frm_test.call(form, "frm1_second_txt_mouse_leave", null, null);
                 Assert.Equal("33.500000", lat_02_txt.Text);
-                Assert.Equal(Color.FromArgb(0, 0, 0), lat_02_txt.ForeColor);
+                Assert.Equal(Color.Black, lat_02_txt.ForeColor);
             }
         }
 
