@@ -2264,174 +2264,174 @@ namespace jail_bird_window
         private void frm_restore_field(active_field_select which_field)
         {
             Color text_box_color = Color.Black;
-            Color active_box_color = Color.White;
+            Color inactive_box_color = Color.White;
             /*------------------------------------------------------------*/
             switch (Module1.utl_get_active_field())
             {
                 // The field read here is the one that was active before this click. The field just
                 // clicked is not restored here; its colours are left for other code to set.
                 case active_field_select.LAT_01_FIELD:
-                    lat_01_txt.BackColor = active_box_color;
+                    lat_01_txt.BackColor = inactive_box_color;
                     lat_01_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_02_FIELD:
-                    lat_02_txt.BackColor = active_box_color;
+                    lat_02_txt.BackColor = inactive_box_color;
                     lat_02_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_03_FIELD:
-                    lat_03_txt.BackColor = active_box_color;
+                    lat_03_txt.BackColor = inactive_box_color;
                     lat_03_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_04_FIELD:
-                    lat_04_txt.BackColor = active_box_color;
+                    lat_04_txt.BackColor = inactive_box_color;
                     lat_04_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_05_FIELD:
-                    lat_05_txt.BackColor = active_box_color;
+                    lat_05_txt.BackColor = inactive_box_color;
                     lat_05_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_06_FIELD:
-                    lat_06_txt.BackColor = active_box_color;
+                    lat_06_txt.BackColor = inactive_box_color;
                     lat_06_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_07_FIELD:
-                    lat_07_txt.BackColor = active_box_color;
+                    lat_07_txt.BackColor = inactive_box_color;
                     lat_07_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_08_FIELD:
-                    lat_08_txt.BackColor = active_box_color;
+                    lat_08_txt.BackColor = inactive_box_color;
                     lat_08_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_09_FIELD:
-                    lat_09_txt.BackColor = active_box_color;
+                    lat_09_txt.BackColor = inactive_box_color;
                     lat_09_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_10_FIELD:
-                    lat_10_txt.BackColor = active_box_color;
+                    lat_10_txt.BackColor = inactive_box_color;
                     lat_10_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_01_FIELD:
-                    lng_01_txt.BackColor = active_box_color;
+                    lng_01_txt.BackColor = inactive_box_color;
                     lng_01_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_02_FIELD:
-                    lng_02_txt.BackColor = active_box_color;
+                    lng_02_txt.BackColor = inactive_box_color;
                     lng_02_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_03_FIELD:
-                    lng_03_txt.BackColor = active_box_color;
+                    lng_03_txt.BackColor = inactive_box_color;
                     lng_03_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_04_FIELD:
-                    lng_04_txt.BackColor = active_box_color;
+                    lng_04_txt.BackColor = inactive_box_color;
                     lng_04_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_05_FIELD:
-                    lng_05_txt.BackColor = active_box_color;
+                    lng_05_txt.BackColor = inactive_box_color;
                     lng_05_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_06_FIELD:
-                    lng_06_txt.BackColor = active_box_color;
+                    lng_06_txt.BackColor = inactive_box_color;
                     lng_06_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_07_FIELD:
-                    lng_07_txt.BackColor = active_box_color;
+                    lng_07_txt.BackColor = inactive_box_color;
                     lng_07_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_08_FIELD:
-                    lng_08_txt.BackColor = active_box_color;
+                    lng_08_txt.BackColor = inactive_box_color;
                     lng_08_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_09_FIELD:
-                    lng_09_txt.BackColor = active_box_color;
+                    lng_09_txt.BackColor = inactive_box_color;
                     lng_09_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_10_FIELD:
-                    lng_10_txt.BackColor = active_box_color;
+                    lng_10_txt.BackColor = inactive_box_color;
                     lng_10_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_11_FIELD:
-                    lat_11_txt.BackColor = active_box_color;
+                    lat_11_txt.BackColor = inactive_box_color;
                     lat_11_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_12_FIELD:
-                    lat_12_txt.BackColor = active_box_color;
+                    lat_12_txt.BackColor = inactive_box_color;
                     lat_12_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_13_FIELD:
-                    lat_13_txt.BackColor = active_box_color;
+                    lat_13_txt.BackColor = inactive_box_color;
                     lat_13_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_14_FIELD:
-                    lat_14_txt.BackColor = active_box_color;
+                    lat_14_txt.BackColor = inactive_box_color;
                     lat_14_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_15_FIELD:
-                    lat_15_txt.BackColor = active_box_color;
+                    lat_15_txt.BackColor = inactive_box_color;
                     lat_15_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_16_FIELD:
-                    lat_16_txt.BackColor = active_box_color;
+                    lat_16_txt.BackColor = inactive_box_color;
                     lat_16_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_17_FIELD:
-                    lat_17_txt.BackColor = active_box_color;
+                    lat_17_txt.BackColor = inactive_box_color;
                     lat_17_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_18_FIELD:
-                    lat_18_txt.BackColor = active_box_color;
+                    lat_18_txt.BackColor = inactive_box_color;
                     lat_18_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_19_FIELD:
-                    lat_19_txt.BackColor = active_box_color;
+                    lat_19_txt.BackColor = inactive_box_color;
                     lat_19_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LAT_20_FIELD:
-                    lat_20_txt.BackColor = active_box_color;
+                    lat_20_txt.BackColor = inactive_box_color;
                     lat_20_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_11_FIELD:
-                    lng_11_txt.BackColor = active_box_color;
+                    lng_11_txt.BackColor = inactive_box_color;
                     lng_11_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_12_FIELD:
-                    lng_12_txt.BackColor = active_box_color;
+                    lng_12_txt.BackColor = inactive_box_color;
                     lng_12_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_13_FIELD:
-                    lng_13_txt.BackColor = active_box_color;
+                    lng_13_txt.BackColor = inactive_box_color;
                     lng_13_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_14_FIELD:
-                    lng_14_txt.BackColor = active_box_color;
+                    lng_14_txt.BackColor = inactive_box_color;
                     lng_14_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_15_FIELD:
-                    lng_15_txt.BackColor = active_box_color;
+                    lng_15_txt.BackColor = inactive_box_color;
                     lng_15_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_16_FIELD:
-                    lng_16_txt.BackColor = active_box_color;
+                    lng_16_txt.BackColor = inactive_box_color;
                     lng_16_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_17_FIELD:
-                    lng_17_txt.BackColor = active_box_color;
+                    lng_17_txt.BackColor = inactive_box_color;
                     lng_17_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_18_FIELD:
-                    lng_18_txt.BackColor = active_box_color;
+                    lng_18_txt.BackColor = inactive_box_color;
                     lng_18_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_19_FIELD:
-                    lng_19_txt.BackColor = active_box_color;
+                    lng_19_txt.BackColor = inactive_box_color;
                     lng_19_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.LNG_20_FIELD:
-                    lng_20_txt.BackColor = active_box_color;
+                    lng_20_txt.BackColor = inactive_box_color;
                     lng_20_txt.ForeColor = text_box_color;
                     break;
                 case active_field_select.SER_NUM_FIELD:
-                    frm1_ser_num_txt.BackColor = active_box_color;
+                    frm1_ser_num_txt.BackColor = inactive_box_color;
                     frm1_ser_num_txt.ForeColor = text_box_color;
                     break;
             }
